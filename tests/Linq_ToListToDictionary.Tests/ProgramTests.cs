@@ -18,8 +18,7 @@ namespace Linq_ToListToDictionary.Tests
 
             string[] eletronicos = { "CD Player", "DVD Player", "Blu-Ray Player", "TV LCD", "TV LED", "TV Plasma" };
             var esperado = eletronicos.Concat(eletronicos).Concat(eletronicos).Append("Concluido");
-            var linhas = saida.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
-            Assert.Equal(esperado, linhas);
+            Assert.Equal(string.Join(Environment.NewLine, esperado) + Environment.NewLine, saida.ToString());
         }
     }
 }
