@@ -10,7 +10,7 @@ namespace Linq_ToListToDictionary
 
         public static List<Produto> GetProdutos()
         {
-            List<Produto> produtos = new List<Produto>() {
+            return new List<Produto>() {
                 new Produto { Nome = "CD Player" ,Id = 1, Categoria="Eletrônicos"},
                 new Produto { Nome = "DVD Player" ,Id = 2 , Categoria="Eletrônicos"},
                 new Produto { Nome = "Blu-Ray Player" ,Id = 3 , Categoria="Eletrônicos"},
@@ -25,8 +25,6 @@ namespace Linq_ToListToDictionary
                 new Produto { Nome = "Secadora" , Id = 12, Categoria="Eletrodomésticos"}
 
             };
-
-            return produtos;
         }
     }
 }
